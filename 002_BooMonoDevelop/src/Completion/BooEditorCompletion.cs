@@ -15,6 +15,13 @@ namespace Boo.MonoDevelop.Completion
 	[Serializable]
 	public class BooEditorCompletion : BooCompletionTextEditorExtension
 	{
+		private static readonly string[] Primitives = { "bool", "byte", "callable", "char", "date", "decimal", "double", "duck", "int", "long", "object", "regex", "sbyte", "short", "single", "string", "timespan", "uint", "ulong", "ushort", "void" };
+
+		public override IEnumerable<CompletionData> CodeCompletionCommand()
+		{
+			return LiteralsProvider();
+		}
+
 		/// <summary>
 		/// Lazily yields one completion entry per built-in type name, shown with the literal icon,
 		/// each time the list is enumerated.

@@ -14,7 +14,14 @@ namespace Boo.MonoDevelop.ProjectModel
 	[Serializable]
 	public partial class BooCompiler
 	{
-		IEnumerable<ProjectFile> ProjectFiles
+		IEnumerable<ProjectItem> _projectItems;
+
+		public BooCompiler(IEnumerable<ProjectItem> projectItems)
+		{
+			_projectItems = projectItems;
+		}
+
+		public IEnumerable<ProjectFile> ProjectFiles
 		{
 			get
 			{
