@@ -29,9 +29,9 @@ namespace Boo.MonoDevelop.ProjectModel
 				// _projectItems afresh on each enumeration.
 				foreach (ProjectItem item in _projectItems)
 				{
-					if (item is ProjectFile)
+					if (item is ProjectFile file)
 					{
-						yield return item as ProjectFile;
+						yield return file;
 					}
 				}
 			}
